@@ -38,9 +38,9 @@ namespace fentetia
             InitializeComponent();
 
             App_Path = Path.GetDirectoryName(Application.ExecutablePath);
-            if (!App_Path.EndsWith("\\"))
+            if (!App_Path.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                App_Path += "\\";
+                App_Path += Path.DirectorySeparatorChar;
             }
 
             kindlegen_Path = App_Path + "kindlegen.exe";
@@ -222,7 +222,7 @@ namespace fentetia
             {
                 Temp_Path = GetTempDirectory();
 
-                Temp_OPF = Temp_Path + "\\content.opf";
+                Temp_OPF = Path.Combine(Temp_Path, "content.opf");
 
                 Temp_HTML = Temp_Path + "\\index.html";
 
