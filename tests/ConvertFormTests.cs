@@ -10,7 +10,7 @@ namespace fentetia.Tests
 {
     public class ConvertFormTests : IDisposable
     {
-        // One folder for the whole run, at the same place each run: Mono's file dialog starts in the
+        // One folder for the whole run, kept until the next one: Mono's file dialog starts in the
         // folder it last used and stops at an error box when that folder is gone
         static readonly string dir = Path.Combine(Path.GetTempPath(), "pdftomobi-tests");
         static readonly string kindlegen = Path.Combine(Ui.ProgramFolder, "kindlegen.exe");
