@@ -19,18 +19,18 @@ namespace fentetia.Tests
 
         public string Ascii(int at, int count) => Encoding.ASCII.GetString(Data, at, count);
 
-        int U32(int at) => Data[at] << 24 | Data[at + 1] << 16 | Data[at + 2] << 8 | Data[at + 3];
+        int U32(int at) => U32(Data, at);
+
+        static int U32(byte[] bytes, int at) => bytes[at] << 24 | bytes[at + 1] << 16 | bytes[at + 2] << 8 | bytes[at + 3];
 
         int Record(int n) => U32(78 + 8 * n);
-
-        static int Number(byte[] value) => value[0] << 24 | value[1] << 16 | value[2] << 8 | value[3];
 
         // Of the KF8 part, whose first record EXTH 121 names: 1 none, 2 PalmDOC, 17480 Huffman/CDIC
         public int Compression
         {
             get
             {
-                int at = Record(Number(Exth()[121]));
+                int at = Record(U32(Exth()[121], 0));
                 return Data[at] << 8 | Data[at + 1];
             }
         }
@@ -60,7 +60,7 @@ namespace fentetia.Tests
         // The image record that EXTH 201 names as the cover
         public byte[] Cover()
         {
-            int record = U32(Record(0) + 108) + Number(Exth()[201]);
+            int record = U32(Record(0) + 108) + U32(Exth()[201], 0);
             byte[] image = new byte[Record(record + 1) - Record(record)];
             System.Array.Copy(Data, Record(record), image, 0, image.Length);
             return image;

@@ -57,7 +57,7 @@ namespace fentetia.Tests
 
         void NoCompression() => ui.Get<ComboBox>("compressionComboBox").SelectedIndex = 0;
 
-        // Runs the form's timer until the status shows pdftohtml at work, then does what a user does
+        // Watches, while Convert pumps events, for the progress bar that shows pdftohtml at work, then acts once
         void DuringExtraction(Action act)
         {
             var watch = new System.Windows.Forms.Timer { Interval = 20 };
