@@ -213,7 +213,9 @@ namespace fentetia.Tests
         public void MobiOptionsGoIntoTheBookAndUntickingResetsThem()
         {
             NeedsKindleGen();
-            string cover = Sample.Jpeg(Path.Combine(dir, "cover.jpg"));
+            // In a folder of its own: Mono's file dialog, opened in the folder it last used, hangs at
+            // times when it closes while it still makes a thumbnail of an image it lists
+            string cover = Sample.Jpeg(Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "cover")).FullName, "cover.jpg"));
             Book book = ui.Convert(Pdf("Meta.pdf", 1), () =>
             {
                 NoCompression();
