@@ -252,7 +252,6 @@ namespace fentetia
                 psi.RedirectStandardError = false;
 
                 exeProcess = Process.Start(psi);
-                exeProcess.PriorityClass = ProcessPriorityClass.High;
                 while (!exeProcess.HasExited)
                 {
                     Application.DoEvents();
@@ -603,7 +602,6 @@ namespace fentetia
                 psi.RedirectStandardError = false;
 
                 exeProcess = Process.Start(psi);
-                exeProcess.PriorityClass = ProcessPriorityClass.High;
 
                 StreamReader sr = exeProcess.StandardOutput;
                 while (sr.ReadLine() != null)
