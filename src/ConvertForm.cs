@@ -664,7 +664,7 @@ namespace fentetia
         // Show website
         private void homepageLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(homepageLinkLabel.Text);
+            Process.Start("xdg-open", "http://" + homepageLinkLabel.Text);
         }
 
         // Select PDF file
@@ -773,7 +773,7 @@ namespace fentetia
         // Show App folder
         private void kindleGenButton_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(App_Path);
+            System.Diagnostics.Process.Start("xdg-open", string.Format("\"{0}\"", App_Path));
         }
 
         // Check KindleGen

@@ -288,6 +288,35 @@ namespace fentetia.Tests
         }
 
         [Fact]
+        public void FolderAndHomepageGoToXdgOpen()
+        {
+            string bin = Path.Combine(dir, "opener");
+            string opened = Path.Combine(bin, "opened");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\nprintf '%s\\n' \"$@\" >> \"" + opened + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                ui.Click("kindleGenButton");
+                Ui.Pump(() => File.Exists(opened), 5000);
+                LinkLabel link = ui.Get<LinkLabel>("homepageLinkLabel");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                Ui.Pump(() => File.ReadAllLines(opened).Length == 2, 5000);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            Assert.Equal(new[] { Ui.ProgramFolder + "/", "http://www.fentetia.example" }, File.ReadAllLines(opened));
+            Assert.False(ui.Form.IsDisposed);
+            Assert.True(ui.Form.Visible);
+        }
+
+        [Fact]
         public void CloseRemovesTheTempFolder()
         {
             string temp = null;
